@@ -1,0 +1,178 @@
+namespace nfse_tecnos_ConsultarLoteRpsResposta {
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Root of the batch query response; Situacao is a byte, so an absent element reads as 0.
+    /// </summary>
+    [XmlRoot(Namespace = "http://www.abrasf.org.br/nfse.xsd", IsNullable = false)]
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsResposta 
+    {
+        public byte Situacao;
+        public ConsultarLoteRpsRespostaListaNfse ListaNfse;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfse 
+    {
+        /// <summary>
+        /// A single CompNfse field, so when several CompNfse elements arrive only one is kept.
+        /// </summary>
+        public ConsultarLoteRpsRespostaListaNfseCompNfse CompNfse;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfse 
+    {
+        /// <summary>
+        /// Each of the three parts may be null independently; a cancellation or a substitution
+        /// appears only when its element is present.
+        /// </summary>
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfse Nfse;
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamento NfseCancelamento;
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseSubstituicao NfseSubstituicao;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfse 
+    {
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfse InfNfse;
+        [XmlAttribute]
+        public decimal versao;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfse 
+    {
+        /// <summary>
+        /// As a byte this only holds invoice numbers 0 to 255.
+        /// </summary>
+        public byte Numero;
+        public string CodigoVerificacao;
+        public System.DateTime DataEmissao;
+        /// <summary>
+        /// Typed as object, so any content comes back as raw XML nodes rather than typed fields.
+        /// </summary>
+        public object NfseSubstituida;
+        public string OutrasInformacoes;
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseValoresNfse ValoresNfse;
+        /// <summary>
+        /// A byte, so fractional credit amounts will not deserialize into it.
+        /// </summary>
+        public byte ValorCredito;
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseEnderecoPrestadorServico EnderecoPrestadorServico;
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseContatoPrestadorServico ContatoPrestadorServico;
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseOrgaoGerador OrgaoGerador;
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServico DeclaracaoPrestacaoServico;
+        /// <summary>
+        /// Id is an attribute typed "integer", but it stays a string.
+        /// </summary>
+        [XmlAttribute(DataType="integer")]
+        public string Id;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseSubstituicaoSubstituicaoNfse 
+    {
+        public object NfseSubstituidora;
+        [XmlAttribute]
+        public string Id;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseSubstituicao 
+    {
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseSubstituicaoSubstituicaoNfse SubstituicaoNfse;
+        [XmlAttribute]
+        public string versao;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamentoIdentificacaoNfseCpfCnpj 
+    {
+        /// <summary>
+        /// Fields typed object, here and in the classes below, deserialize their content as raw XML
+        /// nodes; callers must inspect those nodes themselves.
+        /// </summary>
+        public object Cpf;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamentoIdentificacaoNfse 
+    {
+        public object Numero;
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamentoIdentificacaoNfseCpfCnpj CpfCnpj;
+        public object InscricaoMunicipal;
+        /// <summary>
+        /// A byte, so it cannot hold a municipality code above 255.
+        /// </summary>
+        public byte CodigoMunicipio;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamento 
+    {
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamentoIdentificacaoNfse IdentificacaoNfse;
+        public byte CodigoCancelamento;
+        /// <summary>
+        /// Unlike the request type, Id is an element typed object, not an integer attribute.
+        /// </summary>
+        public object Id;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacaoPedido 
+    {
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamento InfPedidoCancelamento;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacao 
+    {
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacaoPedido Pedido;
+        /// <summary>
+        /// Stays DateTime.MinValue when the element is missing.
+        /// </summary>
+        public System.DateTime DataHora;
+        [XmlAttribute]
+        public string Id;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamento 
+    {
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacao Confirmacao;
+        [XmlAttribute]
+        public string versao;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServicoConstrucaoCivil 
+    {
+        /// <summary>
+        /// Both are uint, so an empty or non-numeric value fails deserialization.
+        /// </summary>
+        public uint CodigoObra;
+        public uint Art;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServicoIntermediarioIdentificacaoIntermediarioCpfCnpj 
+    {
+        public object Cpf;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServicoIntermediarioIdentificacaoIntermediario 
+    {
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServicoIntermediarioIdentificacaoIntermediarioCpfCnpj CpfCnpj;
+        public object InscricaoMunicipal;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServicoIntermediario 
+    {
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServicoIntermediarioIdentificacaoIntermediario IdentificacaoIntermediario;
+        public object RazaoSocial;
+    }
+}
