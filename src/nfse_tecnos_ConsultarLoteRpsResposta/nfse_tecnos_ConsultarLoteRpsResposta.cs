@@ -175,4 +175,52 @@ namespace nfse_tecnos_ConsultarLoteRpsResposta {
         public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServicoIntermediarioIdentificacaoIntermediario IdentificacaoIntermediario;
         public object RazaoSocial;
     }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseValoresNfse 
+    {
+        public decimal BaseCalculo;
+        public decimal Aliquota;
+        public decimal ValorIss;
+        public decimal ValorLiquidoNfse;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseEnderecoPrestadorServico 
+    {
+        public string Endereco;
+        public string Numero;
+        public string Complemento;
+        public string Bairro;
+        public uint CodigoMunicipio;
+        public string Uf;
+        public string Cep;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseContatoPrestadorServico 
+    {
+        public string Telefone;
+        public string Email;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseOrgaoGerador 
+    {
+        public uint CodigoMunicipio;
+        public string Uf;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServico 
+    {
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServico InfDeclaracaoPrestacaoServico;
+    }
+    
+    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServico 
+    {
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServicoIntermediario Intermediario;
+        public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServicoConstrucaoCivil ConstrucaoCivil;
+    }
 }
