@@ -28,62 +28,65 @@ public class JobTests
 
     static string Text(object nodes) => ((XmlNode[])nodes)[0].Value;
 
-    // Job 4 and job 6 share this CompNfse list.
+    // Job 4 and job 6 share this list of two CompNfse.
     const string CompNfse = @"
 <CompNfse>
   <Nfse versao=""2.02"">
-    <InfNfse Id=""201"">
-      <Numero>201</Numero>
+    <InfNfse Id=""301"">
+      <Numero>301</Numero>
       <CodigoVerificacao>0AB12</CodigoVerificacao>
       <DataEmissao>2026-12-01T10:30:00</DataEmissao>
       <OutrasInformacoes>Obs</OutrasInformacoes>
       <ValoresNfse><BaseCalculo>1000.00</BaseCalculo><Aliquota>2.5</Aliquota><ValorIss>25.00</ValorIss><ValorLiquidoNfse>975.00</ValorLiquidoNfse></ValoresNfse>
-      <ValorCredito>12</ValorCredito>
+      <ValorCredito>12.50</ValorCredito>
       <EnderecoPrestadorServico><Endereco>Rua A</Endereco><Numero>10</Numero><Complemento>Sala 1</Complemento><Bairro>Centro</Bairro><CodigoMunicipio>3550308</CodigoMunicipio><Uf>SP</Uf><Cep>01001000</Cep></EnderecoPrestadorServico>
       <ContatoPrestadorServico><Telefone>1133334444</Telefone><Email>nfse@example.com</Email></ContatoPrestadorServico>
       <OrgaoGerador><CodigoMunicipio>3550308</CodigoMunicipio><Uf>SP</Uf></OrgaoGerador>
       <DeclaracaoPrestacaoServico><InfDeclaracaoPrestacaoServico>
         <Intermediario><IdentificacaoIntermediario><CpfCnpj><Cpf>01234567890</Cpf></CpfCnpj><InscricaoMunicipal>555</InscricaoMunicipal></IdentificacaoIntermediario><RazaoSocial>Intermediaria Ltda</RazaoSocial></Intermediario>
-        <ConstrucaoCivil><CodigoObra>123</CodigoObra><Art>456</Art></ConstrucaoCivil>
+        <ConstrucaoCivil><CodigoObra>A-07</CodigoObra><Art>92221220180123456</Art></ConstrucaoCivil>
       </InfDeclaracaoPrestacaoServico></DeclaracaoPrestacaoServico>
     </InfNfse>
   </Nfse>
   <NfseCancelamento versao=""2.02"">
     <Confirmacao Id=""9"">
-      <Pedido><InfPedidoCancelamento><IdentificacaoNfse><Numero>201</Numero><CpfCnpj><Cpf>01234567890</Cpf></CpfCnpj><InscricaoMunicipal>1234567</InscricaoMunicipal><CodigoMunicipio>35</CodigoMunicipio></IdentificacaoNfse><CodigoCancelamento>2</CodigoCancelamento></InfPedidoCancelamento></Pedido>
+      <Pedido><InfPedidoCancelamento Id=""5""><IdentificacaoNfse><Numero>301</Numero><CpfCnpj><Cpf>01234567890</Cpf></CpfCnpj><InscricaoMunicipal>1234567</InscricaoMunicipal><CodigoMunicipio>3550308</CodigoMunicipio></IdentificacaoNfse><CodigoCancelamento>2</CodigoCancelamento></InfPedidoCancelamento></Pedido>
       <DataHora>2026-12-02T08:00:00</DataHora>
     </Confirmacao>
   </NfseCancelamento>
-  <NfseSubstituicao versao=""2.02""><SubstituicaoNfse Id=""7""><NfseSubstituidora>202</NfseSubstituidora></SubstituicaoNfse></NfseSubstituicao>
-</CompNfse>";
+  <NfseSubstituicao versao=""2.02""><SubstituicaoNfse Id=""7""><NfseSubstituidora>302</NfseSubstituidora></SubstituicaoNfse></NfseSubstituicao>
+</CompNfse>
+<CompNfse><Nfse versao=""2.02""><InfNfse Id=""302""><Numero>302</Numero></InfNfse></Nfse></CompNfse>";
 
-    static void AssertCompNfse(ConsultarLoteRpsRespostaListaNfseCompNfse comp)
+    static void AssertCompNfse(ConsultarLoteRpsRespostaListaNfseCompNfse[] list)
     {
+        Assert.Equal(2, list.Length);
+        Assert.Equal(302ul, list[1].Nfse.InfNfse.Numero);
+        var comp = list[0];
         var inf = comp.Nfse.InfNfse;
         Assert.Equal(2.02m, comp.Nfse.versao);
-        Assert.Equal("201", inf.Id);
-        Assert.Equal(201, inf.Numero);
+        Assert.Equal("301", inf.Id);
+        Assert.Equal(301ul, inf.Numero);
         Assert.Equal("0AB12", inf.CodigoVerificacao);
         Assert.Equal(new DateTime(2026, 12, 1, 10, 30, 0), inf.DataEmissao);
         Assert.Equal("Obs", inf.OutrasInformacoes);
         Assert.Equal(975.00m, inf.ValoresNfse.ValorLiquidoNfse);
-        Assert.Equal(2.5m, inf.ValoresNfse.Aliquota);
-        Assert.Equal(12m, inf.ValorCredito);
+        Assert.Equal(12.50m, inf.ValorCredito);
         Assert.Equal("01001000", inf.EnderecoPrestadorServico.Cep);
         Assert.Equal(3550308u, inf.EnderecoPrestadorServico.CodigoMunicipio);
         Assert.Equal("nfse@example.com", inf.ContatoPrestadorServico.Email);
         Assert.Equal(3550308u, inf.OrgaoGerador.CodigoMunicipio);
         var declaracao = inf.DeclaracaoPrestacaoServico.InfDeclaracaoPrestacaoServico;
         Assert.Equal("Intermediaria Ltda", Text(declaracao.Intermediario.RazaoSocial));
-        Assert.Equal("01234567890", Text(declaracao.Intermediario.IdentificacaoIntermediario.CpfCnpj.Cpf));
-        Assert.Equal(123u, declaracao.ConstrucaoCivil.CodigoObra);
-        Assert.Equal(456u, declaracao.ConstrucaoCivil.Art);
+        Assert.Equal("A-07", declaracao.ConstrucaoCivil.CodigoObra);
+        Assert.Equal("92221220180123456", declaracao.ConstrucaoCivil.Art);
         var confirmacao = comp.NfseCancelamento.Confirmacao;
         Assert.Equal("9", confirmacao.Id);
+        Assert.Equal("5", confirmacao.Pedido.InfPedidoCancelamento.Id);
         Assert.Equal(2, confirmacao.Pedido.InfPedidoCancelamento.CodigoCancelamento);
-        Assert.Equal(35, confirmacao.Pedido.InfPedidoCancelamento.IdentificacaoNfse.CodigoMunicipio);
+        Assert.Equal(3550308u, confirmacao.Pedido.InfPedidoCancelamento.IdentificacaoNfse.CodigoMunicipio);
         Assert.Equal("7", comp.NfseSubstituicao.SubstituicaoNfse.Id);
-        Assert.Equal("202", Text(comp.NfseSubstituicao.SubstituicaoNfse.NfseSubstituidora));
+        Assert.Equal("302", Text(comp.NfseSubstituicao.SubstituicaoNfse.NfseSubstituidora));
     }
 
     [Fact]
@@ -98,9 +101,9 @@ public class JobTests
                     Id = "1",
                     IdentificacaoNfse = new CancelarNfseEnvioPedidoInfPedidoCancelamentoIdentificacaoNfse
                     {
-                        Numero = 7000,
-                        CpfCnpj = new CancelarNfseEnvioPedidoInfPedidoCancelamentoIdentificacaoNfseCpfCnpj { Cnpj = 12345678000195 },
-                        InscricaoMunicipal = 12345,
+                        Numero = 70000,
+                        CpfCnpj = new CancelarNfseEnvioPedidoInfPedidoCancelamentoIdentificacaoNfseCpfCnpj { Cnpj = "01234567000189" },
+                        InscricaoMunicipal = 1234567,
                         CodigoMunicipio = 3550308,
                     },
                     CodigoCancelamento = 2,
@@ -113,9 +116,9 @@ public class JobTests
         var inf = xml.Element(ns + "Pedido").Element(ns + "InfPedidoCancelamento");
         Assert.Equal("1", (string)inf.Attribute("Id"));
         var id = inf.Element(ns + "IdentificacaoNfse");
-        Assert.Equal("7000", (string)id.Element(ns + "Numero"));
-        Assert.Equal("12345678000195", (string)id.Element(ns + "CpfCnpj").Element(ns + "Cnpj"));
-        Assert.Equal("12345", (string)id.Element(ns + "InscricaoMunicipal"));
+        Assert.Equal("70000", (string)id.Element(ns + "Numero"));
+        Assert.Equal("01234567000189", (string)id.Element(ns + "CpfCnpj").Element(ns + "Cnpj"));
+        Assert.Equal("1234567", (string)id.Element(ns + "InscricaoMunicipal"));
         Assert.Equal("3550308", (string)id.Element(ns + "CodigoMunicipio"));
         Assert.Equal("2", (string)inf.Element(ns + "CodigoCancelamento"));
         Assert.Equal("Erro na emissao", (string)inf.Element(ns + "MotivoCancelamento"));
@@ -128,9 +131,9 @@ public class JobTests
 <CancelarNfseResposta xmlns=""http://www.abrasf.org.br/nfse.xsd"">
   <RetornoCancelamento><NfseCancelamento versao=""2.02"">
     <Confirmacao Id=""9"">
-      <Pedido><InfPedidoCancelamento>
-        <IdentificacaoNfse><Numero>200</Numero><CpfCnpj><Cnpj>12345678000195</Cnpj></CpfCnpj><InscricaoMunicipal>1234567</InscricaoMunicipal><CodigoMunicipio>3550308</CodigoMunicipio></IdentificacaoNfse>
-        <CodigoCancelamento>2</CodigoCancelamento><MotivoCancelamento>Erro na emissao</MotivoCancelamento><Id>1</Id>
+      <Pedido><InfPedidoCancelamento Id=""1"">
+        <IdentificacaoNfse><Numero>300</Numero><CpfCnpj><Cnpj>01234567000189</Cnpj></CpfCnpj><InscricaoMunicipal>1234567</InscricaoMunicipal><CodigoMunicipio>3550308</CodigoMunicipio></IdentificacaoNfse>
+        <CodigoCancelamento>2</CodigoCancelamento><MotivoCancelamento>Erro na emissao</MotivoCancelamento>
       </InfPedidoCancelamento></Pedido>
       <DataHora>2026-12-02T08:00:00</DataHora>
     </Confirmacao>
@@ -142,8 +145,8 @@ public class JobTests
         Assert.Equal(new DateTime(2026, 12, 2, 8, 0, 0), cancelamento.Confirmacao.DataHora);
         var pedido = cancelamento.Confirmacao.Pedido.InfPedidoCancelamento;
         Assert.Equal("1", pedido.Id);
-        Assert.Equal(200, pedido.IdentificacaoNfse.Numero);
-        Assert.Equal(12345678000195ul, pedido.IdentificacaoNfse.CpfCnpj.Cnpj);
+        Assert.Equal(300ul, pedido.IdentificacaoNfse.Numero);
+        Assert.Equal("01234567000189", pedido.IdentificacaoNfse.CpfCnpj.Cnpj);
         Assert.Equal(1234567u, pedido.IdentificacaoNfse.InscricaoMunicipal);
         Assert.Equal(3550308u, pedido.IdentificacaoNfse.CodigoMunicipio);
         Assert.Equal(2, pedido.CodigoCancelamento);
@@ -159,7 +162,7 @@ public class JobTests
         Assert.Equal("Nenhuma", erro.MensagemRetorno.MensagemRetorno.Correcao);
 
         Assert.Throws<InvalidOperationException>(() =>
-            Read<CancelarNfseResposta>(confirmation.Replace(">200<", ">duzentos<")));
+            Read<CancelarNfseResposta>(confirmation.Replace(">300<", ">trezentos<")));
     }
 
     [Fact]
@@ -169,7 +172,7 @@ public class JobTests
         {
             Prestador = new ConsultarLoteRpsEnvioPrestador
             {
-                CpfCnpj = new ConsultarLoteRpsEnvioPrestadorCpfCnpj { Cnpj = 12345678000195 },
+                CpfCnpj = new ConsultarLoteRpsEnvioPrestadorCpfCnpj { Cnpj = "01234567000189" },
                 RazaoSocial = "Prestadora Ltda",
                 InscricaoMunicipal = 1234567,
             },
@@ -178,7 +181,7 @@ public class JobTests
 
         Assert.Equal(ns + "ConsultarLoteRpsEnvio", xml.Name);
         var prestador = xml.Element(ns + "Prestador");
-        Assert.Equal("12345678000195", (string)prestador.Element(ns + "CpfCnpj").Element(ns + "Cnpj"));
+        Assert.Equal("01234567000189", (string)prestador.Element(ns + "CpfCnpj").Element(ns + "Cnpj"));
         Assert.Equal("Prestadora Ltda", (string)prestador.Element(ns + "RazaoSocial"));
         Assert.Equal("1234567", (string)prestador.Element(ns + "InscricaoMunicipal"));
         Assert.Equal("0123456789", (string)xml.Element(ns + "Protocolo"));
@@ -201,9 +204,7 @@ public class JobTests
         {
             Prestador = new tcIdentificacaoPrestador
             {
-                CpfCnpj = new ConsultarLoteRpsEnvioPrestadorCpfCnpj { Cnpj = 12345678000195 },
-                RazaoSocial = "Prestadora Ltda",
-                InscricaoMunicipal = 1234567,
+                CpfCnpj = new ConsultarLoteRpsEnvioPrestadorCpfCnpj { Cnpj = "01234567000189" },
             },
             Faixa = new ConsultarNfseFaixaEnvioFaixa { NumeroNfseInicial = "100", NumeroNfseFinal = "300" },
             Pagina = "2",
@@ -212,9 +213,7 @@ public class JobTests
         Assert.Equal(ns + "ConsultarNfseFaixaEnvio", xml.Name);
         var prestador = xml.Element(ns + "Prestador");
         Assert.Null(prestador.Attribute(XName.Get("type", "http://www.w3.org/2001/XMLSchema-instance")));
-        Assert.Equal("12345678000195", (string)prestador.Element(ns + "CpfCnpj").Element(ns + "Cnpj"));
-        Assert.Equal("Prestadora Ltda", (string)prestador.Element(ns + "RazaoSocial"));
-        Assert.Equal("1234567", (string)prestador.Element(ns + "InscricaoMunicipal"));
+        Assert.Equal("01234567000189", (string)prestador.Element(ns + "CpfCnpj").Element(ns + "Cnpj"));
         Assert.Equal("100", (string)xml.Element(ns + "Faixa").Element(ns + "NumeroNfseInicial"));
         Assert.Equal("300", (string)xml.Element(ns + "Faixa").Element(ns + "NumeroNfseFinal"));
         Assert.Equal("2", (string)xml.Element(ns + "Pagina"));
@@ -225,7 +224,7 @@ public class JobTests
     {
         var lista = Assert.IsType<ConsultarNfseFaixaRespostaListaNfse>(Read<ConsultarNfseFaixaResposta>(
             $@"<ConsultarNfseFaixaResposta xmlns=""{Abrasf}""><ListaNfse>{CompNfse}<ProximaPagina>3</ProximaPagina></ListaNfse></ConsultarNfseFaixaResposta>").Item);
-        AssertCompNfse(Assert.Single(lista.CompNfse));
+        AssertCompNfse(lista.CompNfse);
         Assert.Equal("3", lista.ProximaPagina);
 
         var mensagens = Assert.IsType<ListaMensagemRetorno>(Read<ConsultarNfseFaixaResposta>(

@@ -17,7 +17,7 @@ var envio = new ConsultarLoteRpsEnvio
 {
     Prestador = new ConsultarLoteRpsEnvioPrestador
     {
-        CpfCnpj = new ConsultarLoteRpsEnvioPrestadorCpfCnpj { Cnpj = ulong.Parse(args[0]) },
+        CpfCnpj = new ConsultarLoteRpsEnvioPrestadorCpfCnpj { Cnpj = args[0] },
         InscricaoMunicipal = uint.Parse(args[1]),
     },
     Protocolo = args[2],
@@ -30,8 +30,7 @@ using (var file = File.OpenRead(args[3]))
     resposta = (ConsultarLoteRpsResposta)new XmlSerializer(typeof(ConsultarLoteRpsResposta)).Deserialize(file);
 
 Console.WriteLine($"Situacao: {resposta.Situacao}");
-var comp = resposta.ListaNfse?.CompNfse;
-if (comp != null)
+foreach (var comp in resposta.ListaNfse?.CompNfse ?? Array.Empty<ConsultarLoteRpsRespostaListaNfseCompNfse>())
 {
     var inf = comp.Nfse.InfNfse;
     Console.WriteLine($"NFS-e {inf.Numero} {inf.CodigoVerificacao} {inf.DataEmissao:yyyy-MM-dd HH:mm:ss} {inf.ValoresNfse?.ValorLiquidoNfse}"

@@ -45,26 +45,16 @@ namespace nfse_tecnos_CancelarNfseEnvio {
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class CancelarNfseEnvioPedidoInfPedidoCancelamentoIdentificacaoNfse 
     {
-        /// <summary>
-        /// Being a ushort, this holds invoice numbers only up to 65535; a larger number cannot be
-        /// assigned.
-        /// </summary>
-        public ushort Numero;
+        public ulong Numero;
         public CancelarNfseEnvioPedidoInfPedidoCancelamentoIdentificacaoNfseCpfCnpj CpfCnpj;
-        /// <summary>
-        /// Being a ushort, this holds only values up to 65535.
-        /// </summary>
-        public ushort InscricaoMunicipal;
+        public uint InscricaoMunicipal;
         public uint CodigoMunicipio;
     }
     
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class CancelarNfseEnvioPedidoInfPedidoCancelamentoIdentificacaoNfseCpfCnpj 
     {
-        /// <summary>
-        /// Written as a plain number, so leading zeros of the identifier are not kept in the XML.
-        /// </summary>
-        public ulong Cnpj;
+        public string Cnpj;
     }
     
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]

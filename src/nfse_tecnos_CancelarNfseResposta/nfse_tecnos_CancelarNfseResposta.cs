@@ -34,17 +34,13 @@ namespace nfse_tecnos_CancelarNfseResposta {
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class CancelarNfseRespostaRetornoCancelamentoNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamentoIdentificacaoNfseCpfCnpj 
     {
-        public ulong Cnpj;
+        public string Cnpj;
     }
     
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class CancelarNfseRespostaRetornoCancelamentoNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamentoIdentificacaoNfse 
     {
-        /// <summary>
-        /// A byte, unlike the ushort Numero on the request side, so a confirmed invoice number
-        /// above 255 will not deserialize into this field.
-        /// </summary>
-        public byte Numero;
+        public ulong Numero;
         public CancelarNfseRespostaRetornoCancelamentoNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamentoIdentificacaoNfseCpfCnpj CpfCnpj;
         public uint InscricaoMunicipal;
         public uint CodigoMunicipio;
@@ -56,11 +52,7 @@ namespace nfse_tecnos_CancelarNfseResposta {
         public CancelarNfseRespostaRetornoCancelamentoNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamentoIdentificacaoNfse IdentificacaoNfse;
         public byte CodigoCancelamento;
         public string MotivoCancelamento;
-        /// <summary>
-        /// Here Id is read as an element, while the request side writes it as an attribute; an Id
-        /// sent as an attribute is not picked up here.
-        /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        [XmlAttribute(DataType="integer")]
         public string Id;
     }
     

@@ -31,6 +31,6 @@ namespace nfse_tecnos_ConsultarLoteRpsEnvio {
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class ConsultarLoteRpsEnvioPrestadorCpfCnpj 
     {
-        public ulong Cnpj;
+        public string Cnpj;
     }
 }

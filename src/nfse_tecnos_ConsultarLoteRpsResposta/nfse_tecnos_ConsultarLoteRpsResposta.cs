@@ -15,10 +15,8 @@ namespace nfse_tecnos_ConsultarLoteRpsResposta {
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class ConsultarLoteRpsRespostaListaNfse 
     {
-        /// <summary>
-        /// A single CompNfse field, so when several CompNfse elements arrive only one is kept.
-        /// </summary>
-        public ConsultarLoteRpsRespostaListaNfseCompNfse CompNfse;
+        [XmlElement("CompNfse")]
+        public ConsultarLoteRpsRespostaListaNfseCompNfse[] CompNfse;
     }
     
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
@@ -44,10 +42,7 @@ namespace nfse_tecnos_ConsultarLoteRpsResposta {
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfse 
     {
-        /// <summary>
-        /// As a byte this only holds invoice numbers 0 to 255.
-        /// </summary>
-        public byte Numero;
+        public ulong Numero;
         public string CodigoVerificacao;
         public System.DateTime DataEmissao;
         /// <summary>
@@ -56,10 +51,7 @@ namespace nfse_tecnos_ConsultarLoteRpsResposta {
         public object NfseSubstituida;
         public string OutrasInformacoes;
         public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseValoresNfse ValoresNfse;
-        /// <summary>
-        /// A byte, so fractional credit amounts will not deserialize into it.
-        /// </summary>
-        public byte ValorCredito;
+        public decimal ValorCredito;
         public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseEnderecoPrestadorServico EnderecoPrestadorServico;
         public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseContatoPrestadorServico ContatoPrestadorServico;
         public ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseOrgaoGerador OrgaoGerador;
@@ -103,10 +95,7 @@ namespace nfse_tecnos_ConsultarLoteRpsResposta {
         public object Numero;
         public ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamentoIdentificacaoNfseCpfCnpj CpfCnpj;
         public object InscricaoMunicipal;
-        /// <summary>
-        /// A byte, so it cannot hold a municipality code above 255.
-        /// </summary>
-        public byte CodigoMunicipio;
+        public uint CodigoMunicipio;
     }
     
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
@@ -114,10 +103,8 @@ namespace nfse_tecnos_ConsultarLoteRpsResposta {
     {
         public ConsultarLoteRpsRespostaListaNfseCompNfseNfseCancelamentoConfirmacaoPedidoInfPedidoCancelamentoIdentificacaoNfse IdentificacaoNfse;
         public byte CodigoCancelamento;
-        /// <summary>
-        /// Unlike the request type, Id is an element typed object, not an integer attribute.
-        /// </summary>
-        public object Id;
+        [XmlAttribute(DataType="integer")]
+        public string Id;
     }
     
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
@@ -149,11 +136,8 @@ namespace nfse_tecnos_ConsultarLoteRpsResposta {
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
     public class ConsultarLoteRpsRespostaListaNfseCompNfseNfseInfNfseDeclaracaoPrestacaoServicoInfDeclaracaoPrestacaoServicoConstrucaoCivil 
     {
-        /// <summary>
-        /// Both are uint, so an empty or non-numeric value fails deserialization.
-        /// </summary>
-        public uint CodigoObra;
-        public uint Art;
+        public string CodigoObra;
+        public string Art;
     }
     
     [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
