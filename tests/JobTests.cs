@@ -109,6 +109,14 @@ public class JobTests
                     CodigoCancelamento = 2,
                     MotivoCancelamento = "Erro na emissao",
                 },
+                Signature = new CancelarNfseEnvioPedidoSignature
+                {
+                    SignedInfo = new CancelarNfseEnvioPedidoSignatureSignedInfo
+                    {
+                        Reference = new CancelarNfseEnvioPedidoSignatureSignedInfoReference { URI = "#1", DigestValue = "ZGlnZXN0" },
+                    },
+                    SignatureValue = "c2lnbmF0dXJl",
+                },
             },
         });
 
@@ -122,6 +130,10 @@ public class JobTests
         Assert.Equal("3550308", (string)id.Element(ns + "CodigoMunicipio"));
         Assert.Equal("2", (string)inf.Element(ns + "CodigoCancelamento"));
         Assert.Equal("Erro na emissao", (string)inf.Element(ns + "MotivoCancelamento"));
+        XNamespace dsig = "http://www.w3.org/2000/09/xmldsig#";
+        var signature = xml.Element(ns + "Pedido").Element(dsig + "Signature");
+        Assert.Equal("c2lnbmF0dXJl", (string)signature.Element(dsig + "SignatureValue"));
+        Assert.Equal("ZGlnZXN0", (string)signature.Element(dsig + "SignedInfo").Element(dsig + "Reference").Element(dsig + "DigestValue"));
     }
 
     [Fact]

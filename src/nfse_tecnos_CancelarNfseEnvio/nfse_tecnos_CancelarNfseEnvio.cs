@@ -21,6 +21,7 @@ namespace nfse_tecnos_CancelarNfseEnvio {
         /// before Signature; reordering these fields changes the element order on the wire.
         /// </summary>
         public CancelarNfseEnvioPedidoInfPedidoCancelamento InfPedidoCancelamento;
+        [XmlElement(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
         public CancelarNfseEnvioPedidoSignature Signature;
     }
     
@@ -57,33 +58,33 @@ namespace nfse_tecnos_CancelarNfseEnvio {
         public string Cnpj;
     }
     
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlType(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
     public class CancelarNfseEnvioPedidoSignatureKeyInfoX509Data 
     {
         public string X509Certificate;
     }
     
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlType(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
     public class CancelarNfseEnvioPedidoSignatureKeyInfo 
     {
         public CancelarNfseEnvioPedidoSignatureKeyInfoX509Data X509Data;
     }
     
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlType(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
     public class CancelarNfseEnvioPedidoSignatureSignedInfoReferenceDigestMethod 
     {
         [XmlAttribute]
         public string Algorithm;
     }
     
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlType(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
     public class CancelarNfseEnvioPedidoSignatureSignedInfoReferenceTransform 
     {
         [XmlAttribute]
         public string Algorithm;
     }
     
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlType(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
     public class CancelarNfseEnvioPedidoSignatureSignedInfoReference 
     {
         /// <summary>
@@ -102,21 +103,21 @@ namespace nfse_tecnos_CancelarNfseEnvio {
         public string URI;
     }
     
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlType(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
     public class CancelarNfseEnvioPedidoSignatureSignedInfoSignatureMethod 
     {
         [XmlAttribute]
         public string Algorithm;
     }
     
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlType(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
     public class CancelarNfseEnvioPedidoSignatureSignedInfoCanonicalizationMethod 
     {
         [XmlAttribute]
         public string Algorithm;
     }
     
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlType(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
     public class CancelarNfseEnvioPedidoSignatureSignedInfo 
     {
         public CancelarNfseEnvioPedidoSignatureSignedInfoCanonicalizationMethod CanonicalizationMethod;
@@ -124,7 +125,7 @@ namespace nfse_tecnos_CancelarNfseEnvio {
         public CancelarNfseEnvioPedidoSignatureSignedInfoReference Reference;
     }
     
-    [XmlType(Namespace = "http://www.abrasf.org.br/nfse.xsd")]
+    [XmlType(Namespace = "http://www.w3.org/2000/09/xmldsig#")]
     public class CancelarNfseEnvioPedidoSignature 
     {
         /// <summary>
